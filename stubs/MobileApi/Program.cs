@@ -1,3 +1,2 @@
 // Stand-in server for the SOLVATIA mobile API (see README): started with --urls http://127.0.0.1:PORT.
-var app = Microsoft.AspNetCore.Builder.WebApplication.CreateBuilder(args).Build();
-app.Run();
+await MobileApi.MobileApiServer.Build(args).RunAsync();

@@ -130,7 +130,7 @@ namespace pdftron.PDF.Tools {
         /// <returns>
         ///  <para>True if current note is in editing an existing annotation. </para>
         /// </returns>
-        public virtual bool IsExistingNote {
+        public virtual unsafe bool IsExistingNote {
             // Metadata.xml XPath method reference: path="/api/package[@name='com.pdftron.pdf.tools']/class[@name='DialogStickyNote']/method[@name='isExistingNote' and count(parameter)=0]"
             [Register ("isExistingNote", "()Z", "GetIsExistingNoteHandler")]
             get {

@@ -4,7 +4,6 @@ using Android.Runtime;
 using Java.Interop;
 
 namespace pdftron.PDF.Tools {
-	[Register ("com/pdftron/pdf/tools/ToolManager", DoNotGenerateAcw=true)]
 	public partial class ToolManager : global::Java.Lang.Object, global::pdftronprivate.PDF.PDFViewCtrl.IActionCompletedListener, global::pdftronprivate.PDF.PDFViewCtrl.IToolManager {
 		internal static readonly JniPeerMembers _members = new XAPeerMembers ("com/pdftron/pdf/tools/ToolManager", typeof (ToolManager));
 

@@ -238,19 +238,10 @@ namespace pdftron.PDF.Tools {
 		WeakReference weak_implementor_ExternalAnnotationManager;
 		WeakReference weak_implementor_SetExternalAnnotationManagerListener;
 		WeakReference weak_implementor_SetOnGenericMotionEventListener;
-		WeakReference weak_implementor_SetPreToolManagerListener;
-		WeakReference weak_implementor_SetQuickMenuListener;
-		WeakReference weak_implementor_SetSpecialAnnotationListener;
 
 		internal static IntPtr class_ref {
 			get {
 				return _members.JniPeerType.PeerReference.Handle;
-			}
-		}
-
-		public override JniPeerMembers JniPeerMembers {
-			get {
-				return _members;
 			}
 		}
 

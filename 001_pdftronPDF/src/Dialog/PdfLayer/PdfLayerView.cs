@@ -234,9 +234,9 @@ namespace pdftron.PDF.Dialog.PdfLayer
 			_members.InstanceMethods.FinishCreateInstance (__id, this, __args);
 		}
 
-		static global::Delegate cb_setup_Ljava_util_ArrayList_;
+		static global::System.Delegate cb_setup_Ljava_util_ArrayList_;
 #pragma warning disable 0169
-		static global::Delegate GetSetup_Ljava_util_ArrayList_Handler ()
+		static global::System.Delegate GetSetup_Ljava_util_ArrayList_Handler ()
 		{
 			if (cb_setup_Ljava_util_ArrayList_ == null)
 				cb_setup_Ljava_util_ArrayList_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_Setup_Ljava_util_ArrayList_);

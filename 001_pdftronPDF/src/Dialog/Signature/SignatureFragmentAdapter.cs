@@ -66,9 +66,9 @@ namespace pdftron.PDF.Dialog.Signature
 			}
 		}
 
-		static global::Delegate cb_getCount;
+		static global::System.Delegate cb_getCount;
 #pragma warning disable 0169
-		static global::Delegate GetGetCountHandler ()
+		static global::System.Delegate GetGetCountHandler ()
 		{
 			if (cb_getCount == null)
 				cb_getCount = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, int>) n_GetCount);
@@ -92,9 +92,9 @@ namespace pdftron.PDF.Dialog.Signature
 			}
 		}
 
-		static global::Delegate cb_getItem_I;
+		static global::System.Delegate cb_getItem_I;
 #pragma warning disable 0169
-		static global::Delegate GetGetItem_IHandler ()
+		static global::System.Delegate GetGetItem_IHandler ()
 		{
 			if (cb_getItem_I == null)
 				cb_getItem_I = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, int, IntPtr>) n_GetItem_I);

@@ -1,0 +1,31 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace pdftron.PDF.Model {
+
+	[global::Android.Runtime.Register ("com/pdftron/pdf/model/ExternalFileInfo", DoNotGenerateAcw=true)]
+	public class ExternalFileInfo : global::Java.Lang.Object {
+		internal static readonly JniPeerMembers _members = new XAPeerMembers ("com/pdftron/pdf/model/ExternalFileInfo", typeof (ExternalFileInfo));
+
+		internal static IntPtr class_ref {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		protected ExternalFileInfo (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+	}
+}

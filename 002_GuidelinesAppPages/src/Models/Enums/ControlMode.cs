@@ -1,0 +1,8 @@
+namespace GuidelinesApp.Models.Enums
+{
+    public enum ControlMode
+    {
+        Read,
+        Delete
+    }
+}

@@ -1,0 +1,11 @@
+namespace GuidelinesApp.Models.Enums
+{
+    public enum MobileAPIStatus
+    {
+        Success,
+        Unauthorized,
+        NotFound,
+        Error,
+        NoConnection
+    }
+}

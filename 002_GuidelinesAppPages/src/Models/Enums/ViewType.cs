@@ -1,0 +1,9 @@
+namespace GuidelinesApp.Models.Enums
+{
+    public enum ViewType
+    {
+        LoginView,
+        PasswordResetView,
+        SignUpView
+    }
+}

@@ -1,0 +1,10 @@
+using System.Collections.Generic;
+using GuidelinesApp.Models;
+
+namespace GuidelinesApp.ViewModels
+{
+    public class MenuItemViewModel
+    {
+        public List<MenuItem> MenuItems { get; set; }
+    }
+}
