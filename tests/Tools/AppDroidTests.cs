@@ -1,3 +1,5 @@
+// Compiles when the test project references the Android head (WITH_DROID, see README).
+#if WITH_DROID
 using System.Linq;
 using GuidelinesApp.Droid;
 using GuidelinesApp.Tests.App;
@@ -43,8 +45,10 @@ namespace GuidelinesApp.Tests.Tools
         public void A12_TheGuidelinesPdfIsShownInTheDocumentView()
         {
             var uri = RecordingVM.NewObject<Android.Net.Uri>("android/net/Uri");
+            var config = RecordingVM.NewObject<ViewerConfig>("com/pdftron/pdf/config/ViewerConfig");
             StartMainActivity();
             RecordingVM.Answer("android/net/Uri", "fromFile", call => uri);
+            RecordingVM.Answer("com/pdftron/pdf/config/ViewerConfig$Builder", "build", call => config);
             LogIn();
             Phone.Tap("Heart Failure");
             AssertShown("GuidelineViewer #GuidelineViewer103");
@@ -56,7 +60,8 @@ namespace GuidelinesApp.Tests.Tools
             var view = calls.Single(c => c.Member == "setDocumentUri").Target;
             Assert.IsType<DocumentView>(view);
             Assert.Equal(uri, calls.Single(c => c.Member == "setDocumentUri").Args[0]);
-            Assert.IsType<ViewerConfig>(calls.Single(c => c.Target == view && c.Member == "setViewerConfig").Args[0]);
+            Assert.Equal(config, calls.Single(c => c.Target == view && c.Member == "setViewerConfig").Args[0]);
         }
     }
 }
+#endif

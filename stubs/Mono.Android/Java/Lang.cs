@@ -176,29 +176,7 @@ namespace Java.Lang
 		public long LongValue () => Value;
 	}
 
-	[Register ("java/lang/Boolean", DoNotGenerateAcw = true)]
-	public sealed class Boolean : Boxed<bool>
-	{
-		internal Boolean (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
-		public Boolean (bool value) : base (value) { }
-		public bool BooleanValue () => Value;
-	}
 
-	[Register ("java/lang/Float", DoNotGenerateAcw = true)]
-	public sealed class Float : Boxed<float>
-	{
-		internal Float (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
-		public Float (float value) : base (value) { }
-		public float FloatValue () => Value;
-	}
-
-	[Register ("java/lang/Double", DoNotGenerateAcw = true)]
-	public sealed class Double : Boxed<double>
-	{
-		internal Double (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
-		public Double (double value) : base (value) { }
-		public double DoubleValue () => Value;
-	}
 
 	[Register ("java/lang/Void", DoNotGenerateAcw = true)]
 	public sealed class Void : Object

@@ -17,7 +17,6 @@ namespace Java.Interop
 		Invalid,
 		Local,
 		Global,
-		WeakGlobal,
 	}
 
 	public struct JniObjectReference
@@ -30,7 +29,6 @@ namespace Java.Interop
 
 		public IntPtr Handle { get; }
 		public JniObjectReferenceType Type { get; }
-		public bool IsValid => Handle != IntPtr.Zero;
 	}
 
 	[StructLayout (LayoutKind.Explicit)]

@@ -98,7 +98,7 @@ namespace Java.Interop
 		internal static string Show (object value) => value switch {
 			null => "null",
 			string s => "\"" + s + "\"",
-			IJavaObject o => $"{ClassOf (o.Handle)}@{o.Handle:x}",
+			IJavaObject o => $"{ClassOf (o.Handle) ?? o.GetType ().Name}@{o.Handle:x}",
 			Array a => "[" + string.Join (", ", a.Cast<object> ().Select (Show)) + "]",
 			_ => value.ToString (),
 		};
@@ -420,7 +420,7 @@ namespace Java.Interop
 		{
 			const BindingFlags all = BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly;
 			foreach (var t in Bases (type).Concat (type.GetInterfaces ()))
-				foreach (var m in t.GetMembers (all)) {
+				foreach (var m in t.GetMembers (all).Where (m => m is not Type)) {
 					var r = m.GetCustomAttribute<RegisterAttribute> (false);
 					if (r != null && r.Name == name && r.Signature == signature && !string.IsNullOrEmpty (r.Connector))
 						return (m, r.Connector);

@@ -1,17 +1,13 @@
-// Stand-in for Mono.Android's binding of Android.Database: peers on the recording VM with the members the project uses.
+// Stand-in for Mono.Android's Android.Database: one peer, so that the project's `using Android.Database;` resolves (nothing in it is used).
 using System;
 using Android.Runtime;
 using Java.Interop;
 
 namespace Android.Database {
 
-	[Register ("android/database/Cursor", "", "Android.Database.ICursorInvoker")]
-	public interface ICursor : IJavaObject, IDisposable {
-	}
-
-	[Register ("android/database/Cursor", DoNotGenerateAcw=true)]
-	internal class ICursorInvoker : global::Java.Lang.Object, ICursor {
-		static readonly JniPeerMembers _members = new XAPeerMembers ("android/database/Cursor", typeof (ICursorInvoker));
+	[Register ("android/database/DatabaseUtils", DoNotGenerateAcw=true)]
+	public class DatabaseUtils : global::Java.Lang.Object {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("android/database/DatabaseUtils", typeof (DatabaseUtils));
 
 		public override global::Java.Interop.JniPeerMembers JniPeerMembers => _members;
 
@@ -19,7 +15,7 @@ namespace Android.Database {
 
 		protected override global::System.Type ThresholdType => _members.ManagedPeerType;
 
-		public ICursorInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer)
+		protected DatabaseUtils (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
 		}
 	}

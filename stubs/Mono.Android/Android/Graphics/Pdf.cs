@@ -1,4 +1,4 @@
-// Stand-in for Mono.Android's binding of Android.Graphics.Pdf: peers on the recording VM with the members the project uses.
+// Stand-in for Mono.Android's Android.Graphics.Pdf: one peer, so that the project's `using Android.Graphics.Pdf;` resolves (nothing in it is used).
 using System;
 using Android.Runtime;
 using Java.Interop;

@@ -18,6 +18,16 @@ namespace Android.Net {
 		protected Uri (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
 		}
+
+		[Register ("fromFile", "(Ljava/io/File;)Landroid/net/Uri;", "")]
+		public static unsafe global::Android.Net.Uri FromFile (global::Java.IO.File file)
+		{
+			const string __id = "fromFile.(Ljava/io/File;)Landroid/net/Uri;";
+			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+			__args [0] = new JniArgumentValue ((file == null) ? IntPtr.Zero : ((global::Java.Lang.Object) file).Handle);
+			var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
+			return global::Java.Lang.Object.GetObject<global::Android.Net.Uri> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+		}
 	}
 
 	[Register ("android/net/Uri", DoNotGenerateAcw=true)]

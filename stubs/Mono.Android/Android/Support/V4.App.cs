@@ -29,6 +29,29 @@ namespace Android.Support.V4.App {
 			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 			_members.InstanceMethods.FinishCreateInstance (__id, this, null);
 		}
+
+		static Delegate cb_getSupportFragmentManager;
+		static Delegate GetGetSupportFragmentManagerHandler ()
+		{
+			if (cb_getSupportFragmentManager == null)
+				cb_getSupportFragmentManager = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr>) n_GetSupportFragmentManager);
+			return cb_getSupportFragmentManager;
+		}
+
+		static IntPtr n_GetSupportFragmentManager (IntPtr jnienv, IntPtr native__this)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::Android.Support.V4.App.FragmentActivity> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			return JNIEnv.ToLocalJniHandle (__this.SupportFragmentManager);
+		}
+
+		public virtual unsafe global::Android.Support.V4.App.FragmentManager SupportFragmentManager {
+			[Register ("getSupportFragmentManager", "()Landroid/support/v4/app/FragmentManager;", "GetGetSupportFragmentManagerHandler")]
+			get {
+				const string __id = "getSupportFragmentManager.()Landroid/support/v4/app/FragmentManager;";
+				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
+				return global::Java.Lang.Object.GetObject<global::Android.Support.V4.App.FragmentManager> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			}
+		}
 	}
 
 	[Register ("android/support/v4/app/Fragment", DoNotGenerateAcw=true)]

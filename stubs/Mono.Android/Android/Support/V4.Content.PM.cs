@@ -1,4 +1,4 @@
-// Stand-in for Mono.Android's binding of Android.Support.V4.Content.PM: peers on the recording VM with the members the project uses.
+// Stand-in for Mono.Android's Android.Support.V4.Content.PM: one peer, so that the project's `using Android.Support.V4.Content.PM;` resolves (nothing in it is used).
 using System;
 using Android.Runtime;
 using Java.Interop;

@@ -103,6 +103,21 @@ namespace Android.Views {
 		}
 	}
 
+	[Register ("android/view/PointerIcon", DoNotGenerateAcw=true)]
+	public sealed class PointerIcon : global::Java.Lang.Object {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("android/view/PointerIcon", typeof (PointerIcon));
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers => _members;
+
+		protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
+
+		protected override global::System.Type ThresholdType => _members.ManagedPeerType;
+
+		internal PointerIcon (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+	}
+
 	[global::System.Flags]
 	public enum StatusBarVisibility {
 		Visible = 0,
