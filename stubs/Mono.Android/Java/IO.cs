@@ -35,6 +35,23 @@ namespace Java.IO
 		protected File (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
 		}
+
+		[Register (".ctor", "(Ljava/lang/String;)V", "")]
+		public unsafe File (string pathname) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+			IntPtr native_pathname = JNIEnv.NewString (pathname);
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (native_pathname);
+				var __r = _members.InstanceMethods.StartCreateInstance ("(Ljava/lang/String;)V", GetType (), __args);
+				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
+				_members.InstanceMethods.FinishCreateInstance ("(Ljava/lang/String;)V", this, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_pathname);
+			}
+		}
 	}
 
 	[Register ("java/io/RandomAccessFile", DoNotGenerateAcw = true)]
