@@ -1,5 +1,3 @@
-// Compiles when the test project references the Android head (WITH_DROID, see README).
-#if WITH_DROID
 using System.Linq;
 using GuidelinesApp.Droid;
 using GuidelinesApp.Tests.App;
@@ -64,4 +62,3 @@ namespace GuidelinesApp.Tests.Tools
         }
     }
 }
-#endif
