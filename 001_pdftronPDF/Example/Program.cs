@@ -18,7 +18,8 @@ namespace ToolsExample
         public static void Main()
         {
             var pdf = Path.Combine(AppContext.BaseDirectory, "sample.pdf");
-            RecordingVM.Answer("android/net/Uri", "fromFile", call => RecordingVM.NewObject<Android.Net.Uri>("android/net/Uri"));
+            RecordingVM.Answer("android/net/Uri", "fromFile", call => RecordingVM.NewObject<Android.Net.Uri>("android/net/Uri",
+                new Uri((string)RecordingVM.Calls.Last(c => c.Target == call.Args[0] && c.Member == ".ctor").Args[0]).AbsoluteUri));
             RecordingVM.Answer("com/pdftron/pdf/config/ViewerConfig$Builder", "build", call => RecordingVM.NewObject<ViewerConfig>("com/pdftron/pdf/config/ViewerConfig"));
 
             var activity = new Activity();

@@ -13,14 +13,26 @@ namespace GuidelinesApp
     {
         private const string TokenKey = "Token";
 
-        public static string Token => Preferences.Get(TokenKey, null);
+        public static string Token
+        {
+            get
+            {
+                return Preferences.Get(TokenKey, null);
+            }
+        }
 
-        public static bool IsLoggedIn() => Token != null;
+        public static bool IsLoggedIn()
+        {
+            return Token != null;
+        }
 
         /// <summary>
         /// Keeps the login that the API accepted
         /// </summary>
-        public static void SetLoggedIn(LoginResult login) => Preferences.Set(TokenKey, login.Token);
+        public static void SetLoggedIn(LoginResult login)
+        {
+            Preferences.Set(TokenKey, login.Token);
+        }
 
         /// <summary>
         /// Forgets the login and removes the user's guidelines from the phone

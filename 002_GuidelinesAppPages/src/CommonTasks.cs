@@ -13,8 +13,14 @@ namespace GuidelinesApp
         /// <summary>
         /// True when the time stored under the key is missing or older than the update check interval
         /// </summary>
-        public static bool VerifyUpdateTimeDifference(string key) =>
-            !Preferences.ContainsKey(key) || DateTime.Now - Preferences.Get(key, DateTime.MinValue) > AppSettings.UpdateCheckInterval;
+        public static bool VerifyUpdateTimeDifference(string key)
+        {
+            if (!Preferences.ContainsKey(key))
+            {
+                return true;
+            }
+            return DateTime.Now - Preferences.Get(key, DateTime.MinValue) > AppSettings.UpdateCheckInterval;
+        }
 
         /// <summary>
         /// Where a guideline's downloaded file is kept

@@ -4,6 +4,9 @@ namespace GuidelinesApp
 {
     public static class Connection
     {
-        public static bool IsInternetEnabled() => Connectivity.NetworkAccess == NetworkAccess.Internet;
+        public static bool IsInternetEnabled()
+        {
+            return Connectivity.NetworkAccess == NetworkAccess.Internet;
+        }
     }
 }

@@ -38,7 +38,6 @@ namespace MobileApi
     {
         readonly Data data;
         readonly Dictionary<string, int> sessions = new Dictionary<string, int>();
-        readonly List<(string Email, DateTime Requested)> passwordResets = new List<(string, DateTime)>();
 
         Store(Data data) => this.data = data;
 
@@ -78,7 +77,6 @@ namespace MobileApi
             {
                 if (!data.Users.Any(u => string.Equals(u.Email, email, StringComparison.OrdinalIgnoreCase)))
                     return false;
-                passwordResets.Add((email, DateTime.UtcNow));
                 return true;
             }
         }

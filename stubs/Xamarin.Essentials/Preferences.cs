@@ -41,13 +41,9 @@ namespace Xamarin.Essentials
 
         public static string Get(string key, string defaultValue) => Read(key) ?? defaultValue;
 
-        public static bool Get(string key, bool defaultValue) => Read(key) is string v ? bool.Parse(v) : defaultValue;
-
         public static DateTime Get(string key, DateTime defaultValue) => Read(key) is string v ? DateTime.FromBinary(long.Parse(v, CultureInfo.InvariantCulture)) : defaultValue;
 
         public static void Set(string key, string value) => Write(key, value);
-
-        public static void Set(string key, bool value) => Write(key, value.ToString());
 
         public static void Set(string key, DateTime value) => Write(key, value.ToBinary().ToString(CultureInfo.InvariantCulture));
     }

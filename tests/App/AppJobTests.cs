@@ -95,7 +95,7 @@ namespace GuidelinesApp.Tests.App
         public async Task A4_ShareAppRefreshesTheEmailContentAndComposesTheEmail()
         {
             StartApp();
-            var local = await LocalDB.GetPageContentByIdAsync((int)ContentType.ShareAppEmail);
+            var local = await LocalDB.GetPageContentByIdAsync(731);
             local.Text = "old text";
             local.LastUpdated = new DateTime(2020, 1, 1);
             await LocalDB.UpdatePageContentAsync(local);
@@ -104,7 +104,7 @@ namespace GuidelinesApp.Tests.App
             Phone.Tap("BtnMenuShareApp");
             Assert.Contains("[email] Subject: SOLVATIA Clinical Guidelines - Mobile App", Console);
             Assert.Contains("[email] Body (Html): <p>Have a look at the SOLVATIA Clinical Guidelines app", Console);
-            Assert.Contains("Have a look", (await LocalDB.GetPageContentByIdAsync((int)ContentType.ShareAppEmail)).Text);
+            Assert.Contains("Have a look", (await LocalDB.GetPageContentByIdAsync(731)).Text);
 
             Environment.SetEnvironmentVariable("EMAIL_CLIENT", "none");
             Phone.Tap("BtnMenuShareApp");

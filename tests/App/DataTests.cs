@@ -60,7 +60,7 @@ namespace GuidelinesApp.Tests.App
             Assert.Equal(3, (await LocalDB.GetAllAsync<DtoGuidelineIcon>()).Count);
             Assert.Equal(3, (await LocalDB.GetAllAsync<DtoMemberInstitution>()).Count);
             Assert.Equal(4, (await LocalDB.GetAllAsync<DtoMemberInstitutionPlace>()).Count);
-            Assert.Contains("SOLVATIA", (await LocalDB.GetPageContentByIdAsync((int)ContentType.ShareAppEmail)).Text);
+            Assert.Contains("SOLVATIA", (await LocalDB.GetPageContentByIdAsync(731)).Text);
             Assert.Equal("https://www.guidelines.example/register", Preferences.Get("Register", null));
 
             var tiles = new GuidelineTilesViewModel().GuidelineListItems;

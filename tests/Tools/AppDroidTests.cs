@@ -1,4 +1,5 @@
 using System.Linq;
+using Android.Support.V4.App;
 using GuidelinesApp.Droid;
 using GuidelinesApp.Tests.App;
 using Java.Interop;
@@ -22,8 +23,7 @@ namespace GuidelinesApp.Tests.Tools
         private MainActivity StartMainActivity()
         {
             RecordingVM.Clear();
-            var activity = new MainActivity();
-            RecordingVM.CallFromJava(activity, "onCreate", "(Landroid/os/Bundle;)V", new object[] { null });
+            var activity = Launcher.Start();
             Phone = activity.Platform;
             return activity;
         }
@@ -42,23 +42,21 @@ namespace GuidelinesApp.Tests.Tools
         [Fact]
         public void A12_TheGuidelinesPdfIsShownInTheDocumentView()
         {
-            var uri = RecordingVM.NewObject<Android.Net.Uri>("android/net/Uri");
-            var config = RecordingVM.NewObject<ViewerConfig>("com/pdftron/pdf/config/ViewerConfig");
             StartMainActivity();
-            RecordingVM.Answer("android/net/Uri", "fromFile", call => uri);
-            RecordingVM.Answer("com/pdftron/pdf/config/ViewerConfig$Builder", "build", call => config);
             LogIn();
             Phone.Tap("Heart Failure");
             AssertShown("GuidelineViewer #GuidelineViewer103");
 
             var calls = RecordingVM.Calls;
+            var path = CommonTasks.GetGuidelineFilePath("heart-failure.pdf", true);
             var file = calls.Single(c => c.Class == "java/io/File" && c.Args.Length == 1 && c.Args[0] is string).Target;
-            Assert.Equal(CommonTasks.GetGuidelineFilePath("heart-failure.pdf", true), calls.Single(c => c.Target == file).Args[0]);
+            Assert.Equal(path, calls.Single(c => c.Target == file).Args[0]);
             Assert.Contains(calls, c => c.Class == "android/net/Uri" && c.Member == "fromFile" && c.Args[0] == file);
             var view = calls.Single(c => c.Member == "setDocumentUri").Target;
             Assert.IsType<DocumentView>(view);
-            Assert.Equal(uri, calls.Single(c => c.Member == "setDocumentUri").Args[0]);
-            Assert.Equal(config, calls.Single(c => c.Target == view && c.Member == "setViewerConfig").Args[0]);
+            Assert.Equal(new System.Uri(path).AbsoluteUri, calls.Single(c => c.Member == "setDocumentUri").Args[0]);
+            Assert.IsAssignableFrom<FragmentManager>(calls.Single(c => c.Target == view && c.Member == "setSupportFragmentManager").Args[0]);
+            Assert.IsType<ViewerConfig>(calls.Single(c => c.Target == view && c.Member == "setViewerConfig").Args[0]);
         }
     }
 }

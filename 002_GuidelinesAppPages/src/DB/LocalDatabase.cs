@@ -21,28 +21,58 @@ namespace GuidelinesApp.DB
                 typeof(DtoGuidelineIcon), typeof(DtoMemberInstitution), typeof(DtoMemberInstitutionPlace)).GetAwaiter().GetResult();
         }
 
-        public Task<List<T>> GetAllAsync<T>() where T : new() => db.Table<T>().ToListAsync();
-
-        public Task<int> SaveAsync(object item) => db.InsertOrReplaceAsync(item);
-
-        public Task ReplaceAllAsync<T>(IEnumerable<T> items) => db.RunInTransactionAsync(connection =>
+        public Task<List<T>> GetAllAsync<T>() where T : new()
         {
-            connection.DeleteAll<T>();
-            connection.InsertAll(items);
-        });
+            return db.Table<T>().ToListAsync();
+        }
 
-        public Task<DtoCustomerGuideline> GetCustomerGuidelineAsync(int guidelineLinkId) => db.FindAsync<DtoCustomerGuideline>(guidelineLinkId);
+        public Task<int> SaveAsync(object item)
+        {
+            return db.InsertOrReplaceAsync(item);
+        }
 
-        public Task<int> UpdateCustomerGuidelineAsync(DtoCustomerGuideline customerGuideline) => db.UpdateAsync(customerGuideline);
+        public Task ReplaceAllAsync<T>(IEnumerable<T> items)
+        {
+            return db.RunInTransactionAsync(connection =>
+            {
+                connection.DeleteAll<T>();
+                connection.InsertAll(items);
+            });
+        }
 
-        public Task<int> DeleteCustomerGuidelineAsync(int guidelineLinkId) => db.DeleteAsync<DtoCustomerGuideline>(guidelineLinkId);
+        public Task<DtoCustomerGuideline> GetCustomerGuidelineAsync(int guidelineLinkId)
+        {
+            return db.FindAsync<DtoCustomerGuideline>(guidelineLinkId);
+        }
 
-        public Task<DtoGuidelineLink> GetGuidelineLinkByIdAsync(int guidelineLinkId) => db.FindAsync<DtoGuidelineLink>(guidelineLinkId);
+        public Task<int> UpdateCustomerGuidelineAsync(DtoCustomerGuideline customerGuideline)
+        {
+            return db.UpdateAsync(customerGuideline);
+        }
 
-        public Task<int> UpdateGuidelineLinkAsync(DtoGuidelineLink guidelineLink) => db.UpdateAsync(guidelineLink);
+        public Task<int> DeleteCustomerGuidelineAsync(int guidelineLinkId)
+        {
+            return db.DeleteAsync<DtoCustomerGuideline>(guidelineLinkId);
+        }
 
-        public Task<DtoPageContent> GetPageContentByIdAsync(int pageContentId) => db.FindAsync<DtoPageContent>(pageContentId);
+        public Task<DtoGuidelineLink> GetGuidelineLinkByIdAsync(int guidelineLinkId)
+        {
+            return db.FindAsync<DtoGuidelineLink>(guidelineLinkId);
+        }
 
-        public Task<int> UpdatePageContentAsync(DtoPageContent pageContent) => db.UpdateAsync(pageContent);
+        public Task<int> UpdateGuidelineLinkAsync(DtoGuidelineLink guidelineLink)
+        {
+            return db.UpdateAsync(guidelineLink);
+        }
+
+        public Task<DtoPageContent> GetPageContentByIdAsync(int pageContentId)
+        {
+            return db.FindAsync<DtoPageContent>(pageContentId);
+        }
+
+        public Task<int> UpdatePageContentAsync(DtoPageContent pageContent)
+        {
+            return db.UpdateAsync(pageContent);
+        }
     }
 }

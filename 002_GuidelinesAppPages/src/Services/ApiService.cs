@@ -22,47 +22,60 @@ namespace GuidelinesApp.Services
         {
             try
             {
-                using var request = new HttpRequestMessage(method, new Uri($"{AppSettings.ApiBaseUrl?.TrimEnd('/')}/{path}"));
-                if (body != null)
+                using (var request = new HttpRequestMessage(method, new Uri($"{AppSettings.ApiBaseUrl?.TrimEnd('/')}/{path}")))
                 {
-                    request.Content = JsonContent.Create(body, options: json);
-                }
-                if (AuthenticationStatus.Token is string token)
-                {
-                    request.Headers.Authorization = new AuthenticationHeaderValue("Bearer", token);
-                }
+                    if (body != null)
+                    {
+                        request.Content = JsonContent.Create(body, options: json);
+                    }
+                    var token = AuthenticationStatus.Token;
+                    if (token != null)
+                    {
+                        request.Headers.Authorization = new AuthenticationHeaderValue("Bearer", token);
+                    }
 
-                using var response = await client.SendAsync(request);
-                var content = await response.Content.ReadAsByteArrayAsync();
-                var result = new MobileAPIResponse<T>
-                {
-                    Status = response.StatusCode switch
+                    using (var response = await client.SendAsync(request))
                     {
-                        HttpStatusCode.OK => MobileAPIStatus.Success,
-                        HttpStatusCode.Unauthorized => MobileAPIStatus.Unauthorized,
-                        HttpStatusCode.NotFound => MobileAPIStatus.NotFound,
-                        _ => MobileAPIStatus.Error
+                        var content = await response.Content.ReadAsByteArrayAsync();
+                        var result = new MobileAPIResponse<T>();
+                        switch (response.StatusCode)
+                        {
+                            case HttpStatusCode.OK:
+                                result.Status = MobileAPIStatus.Success;
+                                break;
+                            case HttpStatusCode.Unauthorized:
+                                result.Status = MobileAPIStatus.Unauthorized;
+                                break;
+                            case HttpStatusCode.NotFound:
+                                result.Status = MobileAPIStatus.NotFound;
+                                break;
+                            default:
+                                result.Status = MobileAPIStatus.Error;
+                                break;
+                        }
+                        if (response.Content.Headers.ContentType?.MediaType == "application/json")
+                        {
+                            using (var document = JsonDocument.Parse(content))
+                            {
+                                if (document.RootElement.ValueKind == JsonValueKind.Object && document.RootElement.TryGetProperty("message", out var message))
+                                {
+                                    result.Message = message.GetString();
+                                }
+                            }
+                        }
+                        if (result.Status == MobileAPIStatus.Success)
+                        {
+                            result.Data = typeof(T) == typeof(byte[]) ? (T)(object)content : JsonSerializer.Deserialize<T>(content, json);
+                        }
+                        else if (result.Message == null)
+                        {
+                            result.Message = $"The mobile API answered {(int)response.StatusCode} {response.ReasonPhrase}.";
+                        }
+                        return result;
                     }
-                };
-                if (response.Content.Headers.ContentType?.MediaType == "application/json")
-                {
-                    using var document = JsonDocument.Parse(content);
-                    if (document.RootElement.ValueKind == JsonValueKind.Object && document.RootElement.TryGetProperty("message", out var message))
-                    {
-                        result.Message = message.GetString();
-                    }
                 }
-                if (result.Status == MobileAPIStatus.Success)
-                {
-                    result.Data = typeof(T) == typeof(byte[]) ? (T)(object)content : JsonSerializer.Deserialize<T>(content, json);
-                }
-                else if (result.Message == null)
-                {
-                    result.Message = $"The mobile API answered {(int)response.StatusCode} {response.ReasonPhrase}.";
-                }
-                return result;
             }
-            catch (Exception ex) when (ex is HttpRequestException || ex is TaskCanceledException || ex is UriFormatException)
+            catch (Exception ex) when (ex is HttpRequestException || ex is TaskCanceledException || ex is UriFormatException || ex is NotSupportedException)
             {
                 return new MobileAPIResponse<T> { Status = MobileAPIStatus.NoConnection, Message = $"The mobile API can't be reached: {ex.Message}" };
             }

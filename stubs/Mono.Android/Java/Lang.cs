@@ -151,10 +151,6 @@ namespace Java.Lang
 		{
 		}
 
-		protected Boxed (T value) : base (RecordingVM.ToHandle (value), JniHandleOwnership.TransferLocalRef)
-		{
-		}
-
 		protected T Value => RecordingVM.To<T> (RecordingVM.Value (Handle));
 
 		public override string ToString () => Value.ToString ();
@@ -164,16 +160,12 @@ namespace Java.Lang
 	public sealed class Integer : Boxed<int>
 	{
 		internal Integer (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
-		public Integer (int value) : base (value) { }
-		public int IntValue () => Value;
 	}
 
 	[Register ("java/lang/Long", DoNotGenerateAcw = true)]
 	public sealed class Long : Boxed<long>
 	{
 		internal Long (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
-		public Long (long value) : base (value) { }
-		public long LongValue () => Value;
 	}
 
 

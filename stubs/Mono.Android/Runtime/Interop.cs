@@ -111,20 +111,12 @@ namespace Java.Interop
 			public double InvokeVirtualDoubleMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => RecordingVM.To<double> (Call (encodedMember, self, parameters));
 			public JniObjectReference InvokeVirtualObjectMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => RecordingVM.Ref (Call (encodedMember, self, parameters));
 
-			public void InvokeNonvirtualVoidMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Call (encodedMember, self, parameters);
-			public bool InvokeNonvirtualBooleanMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => RecordingVM.To<bool> (Call (encodedMember, self, parameters));
-			public int InvokeNonvirtualInt32Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => RecordingVM.To<int> (Call (encodedMember, self, parameters));
-			public long InvokeNonvirtualInt64Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => RecordingVM.To<long> (Call (encodedMember, self, parameters));
-			public float InvokeNonvirtualSingleMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => RecordingVM.To<float> (Call (encodedMember, self, parameters));
-			public double InvokeNonvirtualDoubleMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => RecordingVM.To<double> (Call (encodedMember, self, parameters));
 			public JniObjectReference InvokeNonvirtualObjectMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => RecordingVM.Ref (Call (encodedMember, self, parameters));
 
 			public void InvokeAbstractVoidMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Call (encodedMember, self, parameters);
 			public bool InvokeAbstractBooleanMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => RecordingVM.To<bool> (Call (encodedMember, self, parameters));
 			public int InvokeAbstractInt32Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => RecordingVM.To<int> (Call (encodedMember, self, parameters));
 			public long InvokeAbstractInt64Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => RecordingVM.To<long> (Call (encodedMember, self, parameters));
-			public float InvokeAbstractSingleMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => RecordingVM.To<float> (Call (encodedMember, self, parameters));
-			public double InvokeAbstractDoubleMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => RecordingVM.To<double> (Call (encodedMember, self, parameters));
 			public JniObjectReference InvokeAbstractObjectMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => RecordingVM.Ref (Call (encodedMember, self, parameters));
 		}
 

@@ -65,8 +65,6 @@ namespace Android.Runtime
 
 		public static IntPtr GetMethodID (IntPtr kls, string name, string signature) => MethodID (kls, name, signature);
 
-		public static IntPtr GetStaticMethodID (IntPtr kls, string name, string signature) => MethodID (kls, name, signature);
-
 		static IntPtr MethodID (IntPtr kls, string name, string signature)
 		{
 			lock (methods) {
@@ -92,14 +90,6 @@ namespace Android.Runtime
 		public static int CallIntMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => RecordingVM.To<int> (Call (jobject, jmethod, false, parms));
 		public static IntPtr CallObjectMethod (IntPtr jobject, IntPtr jmethod) => RecordingVM.ToHandle (Call (jobject, jmethod, false, null));
 		public static IntPtr CallObjectMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => RecordingVM.ToHandle (Call (jobject, jmethod, false, parms));
-
-		public static void CallNonvirtualVoidMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) => Call (jobject, jmethod, false, parms);
-		public static bool CallNonvirtualBooleanMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) => RecordingVM.To<bool> (Call (jobject, jmethod, false, parms));
-		public static int CallNonvirtualIntMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) => RecordingVM.To<int> (Call (jobject, jmethod, false, parms));
-		public static IntPtr CallNonvirtualObjectMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) => RecordingVM.ToHandle (Call (jobject, jmethod, false, parms));
-
-		public static void CallStaticVoidMethod (IntPtr jclass, IntPtr jmethod, JValue* parms) => Call (jclass, jmethod, true, parms);
-		public static IntPtr CallStaticObjectMethod (IntPtr jclass, IntPtr jmethod, JValue* parms) => RecordingVM.ToHandle (Call (jclass, jmethod, true, parms));
 
 		public static IntPtr StartCreateInstance (string jniClassName, string signature, params JValue [] constructorParameters)
 			=> RecordingVM.NewHandle (jniClassName);

@@ -65,8 +65,9 @@ namespace Java.Interop
 
 		public static Java.Lang.Object NewObject (string javaClass) => NewObject<Java.Lang.Object> (javaClass);
 
-		public static T NewObject<T> (string javaClass) where T : class, IJavaObject
-			=> (T) Peer (NewHandle (javaClass), typeof (T));
+		// value: what the Java object holds, as a String holds its text
+		public static T NewObject<T> (string javaClass, object value = null) where T : class, IJavaObject
+			=> (T) Peer (NewHandle (javaClass, value), typeof (T));
 
 		public static object CallFromJava (Java.Lang.Object peer, string name, string signature, params object [] args)
 		{

@@ -9,7 +9,6 @@ namespace GuidelinesApp.Models.Enums
         EULAPage = 727,
         PrivacyPolicyPage = 728,
         HelpPage = 729,
-        LandingPage = 730,
-        ShareAppEmail = 731
+        LandingPage = 730
     }
 }
