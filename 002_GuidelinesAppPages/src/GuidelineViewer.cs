@@ -16,9 +16,15 @@ namespace GuidelinesApp.Pages
 
             var btnClose = new RadButton { Text = "Close", AutomationId = "BtnCloseGuideline" };
             btnClose.Clicked += async (sender, e) => await Navigation.PopModalAsync();
-            Content = new StackLayout { Children = { new Label { Text = fileName }, btnClose } };
+            var layout = new StackLayout { Children = { new Label { Text = fileName }, btnClose } };
+            Content = layout;
 
-            DependencyService.Get<IPdfViewer>()?.OpenDocument(CommonTasks.GetGuidelineFilePath(fileName, isProfessional));
+            var pdfView = DependencyService.Get<IPdfViewer>()?.OpenDocument(CommonTasks.GetGuidelineFilePath(fileName, isProfessional));
+            if (pdfView != null)
+            {
+                pdfView.VerticalOptions = LayoutOptions.FillAndExpand;
+                layout.Children.Add(pdfView);
+            }
         }
     }
 }

@@ -365,7 +365,11 @@ namespace GuidelinesApp.Tests.App
         {
             public static readonly List<string> Opened = new List<string>();
 
-            public void OpenDocument(string filePath) => Opened.Add(filePath);
+            public View OpenDocument(string filePath)
+            {
+                Opened.Add(filePath);
+                return null;
+            }
         }
     }
 }

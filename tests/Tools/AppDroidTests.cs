@@ -5,6 +5,8 @@ using GuidelinesApp.Tests.App;
 using Java.Interop;
 using pdftron.PDF.Config;
 using pdftron.PDF.Controls;
+using Xamarin.Forms;
+using Xamarin.Forms.Platform.Android;
 using Xunit;
 
 namespace GuidelinesApp.Tests.Tools
@@ -57,6 +59,8 @@ namespace GuidelinesApp.Tests.Tools
             Assert.Equal(new System.Uri(path).AbsoluteUri, calls.Single(c => c.Member == "setDocumentUri").Args[0]);
             Assert.IsAssignableFrom<FragmentManager>(calls.Single(c => c.Target == view && c.Member == "setSupportFragmentManager").Args[0]);
             Assert.IsType<ViewerConfig>(calls.Single(c => c.Target == view && c.Member == "setViewerConfig").Args[0]);
+            var page = (ContentPage)Phone.ShownPage;
+            Assert.Same(view, Assert.Single(((StackLayout)page.Content).Children.OfType<NativeViewWrapper>()).NativeView);
         }
     }
 }

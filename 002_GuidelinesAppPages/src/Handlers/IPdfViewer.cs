@@ -1,3 +1,5 @@
+using Xamarin.Forms;
+
 namespace GuidelinesApp.Handlers
 {
     /// <summary>
@@ -5,6 +7,9 @@ namespace GuidelinesApp.Handlers
     /// </summary>
     public interface IPdfViewer
     {
-        void OpenDocument(string filePath);
+        /// <summary>
+        /// Opens the PDF file and returns the viewer's view, to be placed on the page
+        /// </summary>
+        View OpenDocument(string filePath);
     }
 }
