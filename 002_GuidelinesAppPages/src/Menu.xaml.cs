@@ -156,9 +156,8 @@ namespace GuidelinesApp.Pages
                 };
                 await Email.ComposeAsync(message);
             }
-            catch (FeatureNotSupportedException issue1)
+            catch (FeatureNotSupportedException)
             {
-                _ = issue1;
                 await App.Current.MainPage.DisplayAlert("Attention", "Your E-mail client is not properly configured!", "Ok");
             }
             catch (Exception ex)
