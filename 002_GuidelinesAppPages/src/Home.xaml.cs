@@ -421,7 +421,7 @@ namespace GuidelinesApp.Pages
                     guidelineTileViewModel.SelectedSegment = (SegmentedType)showGuidelines.SelectedIndex;
 
                     //Update GuidelineListItems
-                    var list = ((List<GuidelineListItem>)HomeGuidelineListView.ItemsSource.Cast<GuidelineListItem>().ToList());
+                    var list = HomeGuidelineListView.ItemsSource.Cast<GuidelineListItem>().ToList();
                     foreach (var item in list)
                     {
                         item.IsInEditMode = true; //Edit mode
@@ -470,7 +470,7 @@ namespace GuidelinesApp.Pages
                     HomeOptionsGrid.IsVisible = true;
 
                     //Get all item's ids
-                    var allItems = ((List<GuidelineListItem>)HomeGuidelineListView.ItemsSource.Cast<GuidelineListItem>().ToList()).Select(x=> x.GuidelineLinkId).ToList();
+                    var allItems = HomeGuidelineListView.ItemsSource.Cast<GuidelineListItem>().Select(x=> x.GuidelineLinkId).ToList();
 
                     //Delete from CustomerGuidelines
                     await CommonTasks.DeleteCustomerGuidelines(allItems);
