@@ -485,9 +485,8 @@ namespace GuidelinesApp.Pages
                     }
                     HomeGuidelineListView.ItemsSource = new List<GuidelineListItem>();
                 }
-                catch (Exception ex)
+                catch (Exception)
                 {
-                    string m = ex.Message;
                 }
                 finally
                 {

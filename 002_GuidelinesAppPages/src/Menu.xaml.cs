@@ -101,8 +101,7 @@ namespace GuidelinesApp.Pages
             items.Add(new GuidelinesApp.Models.MenuItem { Name = "Privacy Policy", Type = MenuItemType.PrivacyPolicy, TargetPage = typeof(ContentScreen) });
             items.Add(new GuidelinesApp.Models.MenuItem { Name = "Help", Type = MenuItemType.Help, TargetPage = typeof(ContentScreen) });
 
-            MenuItemViewModel menuItems = new MenuItemViewModel { MenuItems = items.OrderBy(x => x.Type).ToList() };
-            return menuItems;
+            return new MenuItemViewModel { MenuItems = items.OrderBy(x => x.Type).ToList() };
         }
 
         private void BtnVisitSOLVATIA_Clicked(object sender, EventArgs e)
