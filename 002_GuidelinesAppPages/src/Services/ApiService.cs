@@ -16,7 +16,7 @@ namespace GuidelinesApp.Services
     public abstract class ApiService
     {
         private static readonly HttpClient client = new HttpClient { Timeout = TimeSpan.FromSeconds(30) };
-        private static readonly JsonSerializerOptions json = new JsonSerializerOptions(JsonSerializerDefaults.Web);
+        private static readonly JsonSerializerOptions jsonOptions = new JsonSerializerOptions(JsonSerializerDefaults.Web);
 
         protected static async Task<MobileAPIResponse<T>> SendAsync<T>(HttpMethod method, string path, object body = null)
         {
@@ -26,7 +26,7 @@ namespace GuidelinesApp.Services
                 {
                     if (body != null)
                     {
-                        request.Content = JsonContent.Create(body, options: json);
+                        request.Content = JsonContent.Create(body, options: jsonOptions);
                     }
                     var token = AuthenticationStatus.Token;
                     if (token != null)
@@ -65,7 +65,7 @@ namespace GuidelinesApp.Services
                         }
                         if (result.Status == MobileAPIStatus.Success)
                         {
-                            result.Data = typeof(T) == typeof(byte[]) ? (T)(object)content : JsonSerializer.Deserialize<T>(content, json);
+                            result.Data = typeof(T) == typeof(byte[]) ? (T)(object)content : JsonSerializer.Deserialize<T>(content, jsonOptions);
                         }
                         else if (result.Message == null)
                         {
