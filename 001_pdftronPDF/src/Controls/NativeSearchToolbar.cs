@@ -525,7 +525,7 @@ namespace pdftron.PDF.Controls
             set
             {
                 JniArgumentValue* __args = stackalloc JniArgumentValue[] {
-                    new JniArgumentValue ((bool) value)};
+                    new JniArgumentValue (value)};
                 _members.InstanceMethods.InvokeVirtualVoidMethod("setJustSubmittedQuery.(Z)V", this, __args);
             }
         }
@@ -579,7 +579,7 @@ namespace pdftron.PDF.Controls
         public virtual unsafe void SetSearchProgressBarVisible(bool p0)
         {
             JniArgumentValue* __args = stackalloc JniArgumentValue[] {
-                new JniArgumentValue ((bool) p0)};
+                new JniArgumentValue (p0)};
             _members.InstanceMethods.InvokeVirtualVoidMethod("setSearchProgressBarVisible.(Z)V", this, __args);
         }
 

@@ -48,7 +48,7 @@ namespace pdftron.PDF.Dialog.SimpleList
                 return;
 
             JniArgumentValue* args = stackalloc JniArgumentValue[3];
-            args[0] = new JniArgumentValue(p0 == null ? IntPtr.Zero : ((Java.Lang.Object)(object)p0).Handle);
+            args[0] = new JniArgumentValue(p0 == null ? IntPtr.Zero : ((Java.Lang.Object) p0).Handle);
             args[1] = new JniArgumentValue(p1);
             args[2] = new JniArgumentValue(p2);
             JniObjectReference instance = _members.InstanceMethods.StartCreateInstance(signature, GetType(), args);

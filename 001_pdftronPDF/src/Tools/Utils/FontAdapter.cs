@@ -41,17 +41,17 @@ namespace pdftron.PDF.Tools.Utils
             if (Handle != IntPtr.Zero)
                 return;
 
-            IntPtr __dummy = JavaList<FontResource>.ToLocalJniHandle(p2);
+            IntPtr native_p2 = JavaList<FontResource>.ToLocalJniHandle(p2);
             try {
                 JniArgumentValue* __args = stackalloc JniArgumentValue [3];
                 __args [0] = new JniArgumentValue(p0 == null ? IntPtr.Zero : ((Java.Lang.Object) p0).Handle);
                 __args [1] = new JniArgumentValue(p1);
-                __args [2] = new JniArgumentValue(__dummy);
+                __args [2] = new JniArgumentValue(native_p2);
                 var __r = _members.InstanceMethods.StartCreateInstance("(Landroid/content/Context;ILjava/util/List;)V", GetType(), __args);
                 SetHandle(__r.Handle, JniHandleOwnership.TransferLocalRef);
                 _members.InstanceMethods.FinishCreateInstance("(Landroid/content/Context;ILjava/util/List;)V", this, __args);
             } finally {
-                JNIEnv.DeleteLocalRef(__dummy);
+                JNIEnv.DeleteLocalRef(native_p2);
             }
         }
 
