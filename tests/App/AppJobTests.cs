@@ -15,7 +15,7 @@ using Xunit;
 namespace GuidelinesApp.Tests.App
 {
     /// <summary>
-    /// The app's jobs A1-A16 and the branches they rest on, driven through the pages as the platform drives them
+    /// The app's jobs and the branches they rest on, driven through the pages as the platform drives them
     /// </summary>
     [Collection("App")]
     public class AppJobTests : AppRun
@@ -38,7 +38,7 @@ namespace GuidelinesApp.Tests.App
             (await new GuidelineService().GetCustomerGuidelinesAsync()).Data.Select(x => x.GuidelineLinkId).OrderBy(x => x).ToList();
 
         [Fact]
-        public void A1_StartsOnTheLandingPageLoggedOutAndOnHomeLoggedIn()
+        public void StartsOnTheLandingPageLoggedOutAndOnHomeLoggedIn()
         {
             StartApp();
             AssertShown("ContentScreen", "LandingPageView", "Log in to read your clinical guidelines");
@@ -51,7 +51,7 @@ namespace GuidelinesApp.Tests.App
         }
 
         [Fact]
-        public void A2_MenuItemsOpenTheirPagesInTheirTypesOrder()
+        public void MenuItemsOpenTheirPagesInTheirTypesOrder()
         {
             StartApp();
             Assert.Equal(new[] { "Home", "Login", "Register", "About", "License Agreement", "Privacy Policy", "Help" }, MenuItems());
@@ -72,7 +72,7 @@ namespace GuidelinesApp.Tests.App
             }
 
             OpenMenuItem("Register");
-            Assert.Contains("[browser] https://www.guidelines.example/register", Console);
+            Assert.Contains("[browser] https://www.guidelines.example/register", ConsoleOutput);
 
             LogIn();
             Assert.Equal(new[] { "Home", "Member Institutions", "About", "License Agreement", "Privacy Policy", "Help", "Logout" }, MenuItems());
@@ -83,16 +83,16 @@ namespace GuidelinesApp.Tests.App
         }
 
         [Fact]
-        public void A3_VisitSolvatiaOpensTheSite()
+        public void VisitSolvatiaOpensTheSite()
         {
             StartApp();
             Phone.Menu();
             Phone.Tap("BtnMenuVisitSOLVATIAOrg");
-            Assert.Contains("[browser] https://www.guidelines.example/", Console);
+            Assert.Contains("[browser] https://www.guidelines.example/", ConsoleOutput);
         }
 
         [Fact]
-        public async Task A4_ShareAppRefreshesTheEmailContentAndComposesTheEmail()
+        public async Task ShareAppRefreshesTheEmailContentAndComposesTheEmail()
         {
             StartApp();
             var local = await LocalDB.GetPageContentByIdAsync(731);
@@ -102,8 +102,8 @@ namespace GuidelinesApp.Tests.App
 
             Phone.Menu();
             Phone.Tap("BtnMenuShareApp");
-            Assert.Contains("[email] Subject: SOLVATIA Clinical Guidelines - Mobile App", Console);
-            Assert.Contains("[email] Body (Html): <p>Have a look at the SOLVATIA Clinical Guidelines app", Console);
+            Assert.Contains("[email] Subject: SOLVATIA Clinical Guidelines - Mobile App", ConsoleOutput);
+            Assert.Contains("[email] Body (Html): <p>Have a look at the SOLVATIA Clinical Guidelines app", ConsoleOutput);
             Assert.Contains("Have a look", (await LocalDB.GetPageContentByIdAsync(731)).Text);
 
             Environment.SetEnvironmentVariable("EMAIL_CLIENT", "none");
@@ -113,7 +113,7 @@ namespace GuidelinesApp.Tests.App
         }
 
         [Fact]
-        public void A5_LogInWithEmailAndPasswordShowsHome()
+        public void LogInWithEmailAndPasswordShowsHome()
         {
             StartApp();
             LogIn();
@@ -123,7 +123,7 @@ namespace GuidelinesApp.Tests.App
         }
 
         [Fact]
-        public void A5_ARefusedLoginGetsAMessage()
+        public void ARefusedLoginGetsAMessage()
         {
             StartApp();
             LogIn(Anna, "wrong");
@@ -139,7 +139,7 @@ namespace GuidelinesApp.Tests.App
         }
 
         [Fact]
-        public void A6_ForgotPasswordReportsTheApisAnswer()
+        public void ForgotPasswordReportsTheApisAnswer()
         {
             StartApp();
             OpenMenuItem("Login");
@@ -161,11 +161,11 @@ namespace GuidelinesApp.Tests.App
             AssertShown("Welcome to SOLVATIA");
 
             Phone.Tap("LoginPageRegister");
-            Assert.Contains("[browser] https://www.guidelines.example/register", Console);
+            Assert.Contains("[browser] https://www.guidelines.example/register", ConsoleOutput);
         }
 
         [Fact]
-        public void A7_ContactUsOpensTheHelpPage()
+        public void ContactUsOpensTheHelpPage()
         {
             StartApp();
             OpenMenuItem("Login");
@@ -174,7 +174,7 @@ namespace GuidelinesApp.Tests.App
         }
 
         [Fact]
-        public void A8_LogOutReturnsToTheLoginView()
+        public void LogOutReturnsToTheLoginView()
         {
             StartAndLogIn();
             OpenMenuItem("Logout");
@@ -185,42 +185,42 @@ namespace GuidelinesApp.Tests.App
         }
 
         [Fact]
-        public void A9_HomeListsTheGuidelinesBySegment()
+        public void HomeListsTheGuidelinesBySegment()
         {
             StartAndLogIn();
             AssertShown("Clinical Guidelines", "Label \"Breast Cancer\"", "Label \"Heart Failure\"");
-            Phone.Select("HomeSegments", 1);
+            Phone.Select("HomeSegments", (int)SegmentedType.Patients);
             AssertShown("Clinical | [Patients] | Favorites", "Guidelines for Patients", "Label \"Breast Cancer\"");
             AssertNotShown("Heart Failure", "NoItemsMessage");
-            Phone.Select("HomeSegments", 2);
+            Phone.Select("HomeSegments", (int)SegmentedType.Favorites);
             AssertShown("FavOptionsGrid", "Label \"Breast Cancer\"");
             AssertNotShown("Heart Failure", "NoFavsMessage");
         }
 
         [Fact]
-        public void A9_EmptySegmentsShowTheirMessages()
+        public void EmptySegmentsShowTheirMessages()
         {
             StartAndLogIn(Tom, TomPassword);
-            Phone.Select("HomeSegments", 1);
+            Phone.Select("HomeSegments", (int)SegmentedType.Patients);
             AssertShown("NoItemsMessage");
-            Phone.Select("HomeSegments", 0);
+            Phone.Select("HomeSegments", (int)SegmentedType.Clinical);
             AssertShown("Colon Cancer");
             AssertNotShown("NoItemsMessage");
         }
 
         [Fact]
-        public async Task A9_FavoritesWithoutFavoritesShowTheEmptyMessage()
+        public async Task FavoritesWithoutFavoritesShowTheEmptyMessage()
         {
             StartAndLogIn();
             var favorite = await LocalDB.GetCustomerGuidelineAsync(101);
             favorite.IsFavorite = false;
             await LocalDB.UpdateCustomerGuidelineAsync(favorite);
-            Phone.Select("HomeSegments", 2);
+            Phone.Select("HomeSegments", (int)SegmentedType.Favorites);
             AssertShown("NoFavsMessage", "No favorite guidelines yet.");
         }
 
         [Fact]
-        public async Task A10_PullToRefreshSyncsAndOffersTheUpdates()
+        public async Task PullToRefreshSyncsAndOffersTheUpdates()
         {
             StartAndLogIn();
             await LocalDB.ReplaceAllAsync(new List<DtoMemberInstitution>());
@@ -236,7 +236,7 @@ namespace GuidelinesApp.Tests.App
         }
 
         [Fact]
-        public async Task A11_HomeOffersDownloadedGuidelinesUpdatesOnAppearing()
+        public async Task HomeOffersDownloadedGuidelinesUpdatesOnAppearing()
         {
             StartAndLogIn();
             AssertNotShown("Alert");
@@ -251,7 +251,7 @@ namespace GuidelinesApp.Tests.App
         }
 
         [Fact]
-        public async Task A11_DecliningTheUpdateRemembersWhenItAsked()
+        public async Task DecliningTheUpdateRemembersWhenItAsked()
         {
             StartAndLogIn();
             await PublishNewVersion(101);
@@ -267,7 +267,7 @@ namespace GuidelinesApp.Tests.App
         }
 
         [Fact]
-        public async Task A12_TappingAGuidelineCountsTheViewAndOpensTheViewer()
+        public async Task TappingAGuidelineCountsTheViewAndOpensTheViewer()
         {
             DependencyService.Register<IPdfViewer, RecordingPdfViewer>();
             RecordingPdfViewer.Opened.Clear();
@@ -292,7 +292,7 @@ namespace GuidelinesApp.Tests.App
         }
 
         [Fact]
-        public async Task A13_DeleteModeSelectsAndDeletesAllGuidelines()
+        public async Task DeleteModeSelectsAndDeletesAllGuidelines()
         {
             StartAndLogIn();
             Phone.Tap("BtnHomeDelete");
@@ -314,10 +314,10 @@ namespace GuidelinesApp.Tests.App
         }
 
         [Fact]
-        public void A13_DeleteWithNoGuidelinesSaysSo()
+        public void DeleteWithNoGuidelinesSaysSo()
         {
             StartAndLogIn(Tom, TomPassword);
-            Phone.Select("HomeSegments", 1);
+            Phone.Select("HomeSegments", (int)SegmentedType.Patients);
             Phone.Tap("BtnHomeDelete");
             AssertShown("Alert \"Alert\": No guidelines available to delete!");
             Phone.Answer("Ok");
@@ -325,7 +325,7 @@ namespace GuidelinesApp.Tests.App
         }
 
         [Fact]
-        public void A14_MemberInstitutionsShowTheSyncedInstitutionsAndPlaces()
+        public void MemberInstitutionsShowTheSyncedInstitutionsAndPlaces()
         {
             StartAndLogIn();
             OpenMenuItem("Member Institutions");
@@ -334,7 +334,7 @@ namespace GuidelinesApp.Tests.App
         }
 
         [Fact]
-        public async Task A15_ContentPagesShowTheirSyncedContent()
+        public async Task ContentPagesShowTheirSyncedContent()
         {
             StartApp();
             var about = await LocalDB.GetPageContentByIdAsync((int)ContentType.AboutPage);
@@ -353,7 +353,7 @@ namespace GuidelinesApp.Tests.App
         }
 
         [Fact]
-        public void A16_TheLandingPageShowsItsSyncedContent()
+        public void TheLandingPageShowsItsSyncedContent()
         {
             StartApp();
             OpenMenuItem("Login");

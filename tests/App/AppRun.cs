@@ -30,7 +30,7 @@ namespace GuidelinesApp.Tests.App
         protected string ApiUrl => Api.Urls.First();
         protected string Screen => Phone.Screen;
         /// <summary>What the phone's browser and e-mail client were handed</summary>
-        protected string Console => console.ToString();
+        protected string ConsoleOutput => console.ToString();
 
         public async Task InitializeAsync()
         {

@@ -17,7 +17,7 @@ namespace GuidelinesApp.Tests.Tools
     }
 
     /// <summary>
-    /// GuidelinesApp started by its Android head as Android starts it, on the recording VM: the PDF tools start and the viewer reach 001
+    /// GuidelinesApp started by its Android head as Android starts it, on the recording VM: the PDF tools start and the viewer's calls reach the binding
     /// </summary>
     [Collection("App on Android")]
     public class AppDroidTests : AppRun
@@ -31,7 +31,7 @@ namespace GuidelinesApp.Tests.Tools
         }
 
         [Fact]
-        public void A1_MainActivityStartsThePdfToolsAndTheApp()
+        public void MainActivityStartsThePdfToolsAndTheApp()
         {
             var activity = StartMainActivity();
             AssertShown("LandingPageView", "Log in to read your clinical guidelines");
@@ -42,7 +42,7 @@ namespace GuidelinesApp.Tests.Tools
         }
 
         [Fact]
-        public void A12_TheGuidelinesPdfIsShownInTheDocumentView()
+        public void TheGuidelinesPdfIsShownInTheDocumentView()
         {
             StartMainActivity();
             LogIn();

@@ -21,7 +21,7 @@ namespace GuidelinesApp.Tests.Tools
     /// </summary>
     public class MarshalingTests : ToolsVM
     {
-        private const string TabChanged = "(Ljava/lang/String;)V";
+        private const string OnTabChangedSignature = "(Ljava/lang/String;)V";
 
         [Fact]
         public void AnEventSubscribedTwiceSharesOneJavaListenerUntilBothAreRemoved()
@@ -33,9 +33,9 @@ namespace GuidelinesApp.Tests.Tools
 
             view.TabChanged += first;
             view.TabChanged += second;
-            CallBack("setTabHostListener", "onTabChanged", TabChanged, "1");
+            CallBack("setTabHostListener", "onTabChanged", OnTabChangedSignature, "1");
             view.TabChanged -= first;
-            CallBack("setTabHostListener", "onTabChanged", TabChanged, "2");
+            CallBack("setTabHostListener", "onTabChanged", OnTabChangedSignature, "2");
             view.TabChanged -= second;
 
             var set = RecordingVM.Calls.Where(c => c.Member == "setTabHostListener").Select(c => c.Args[0]).ToList();
@@ -100,7 +100,7 @@ namespace GuidelinesApp.Tests.Tools
 
             toolbar.Setup(manager, null);
             view.SetPassword(null);
-            CallBack("setTabHostListener", "onTabChanged", TabChanged, new object[] { null });
+            CallBack("setTabHostListener", "onTabChanged", OnTabChangedSignature, new object[] { null });
 
             Reached("com/pdftron/pdf/controls/AnnotationToolbar", "setup", "(Lcom/pdftron/pdf/tools/ToolManager;Lcom/pdftron/pdf/controls/UndoRedoPopupWindow$OnUndoRedoListener;)V",
                 toolbar, manager, null);

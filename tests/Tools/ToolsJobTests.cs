@@ -26,14 +26,14 @@ using ToolUtils = pdftron.PDF.Tools.Utils.Utils;
 namespace GuidelinesApp.Tests.Tools
 {
     /// <summary>
-    /// The PDF tools binding's jobs B1-B12, each through the classes as a caller uses them
+    /// The PDF tools binding's jobs, each through the classes as a caller uses them
     /// </summary>
     public class ToolsJobTests : ToolsVM
     {
         private const string Controls = "com/pdftron/pdf/controls/";
 
         [Fact]
-        public void B1_TheSdkStartsWithTheLicenceKeyTheJavaSideHas()
+        public void TheSdkStartsWithTheLicenceKeyTheJavaSideHas()
         {
             var config = Java<PDFNetConfig>("com/pdftron/pdf/config/PDFNetConfig");
 
@@ -47,7 +47,7 @@ namespace GuidelinesApp.Tests.Tools
         }
 
         [Fact]
-        public void B2_DocumentViewOpensTheDocumentAndHearsItLoaded()
+        public void DocumentViewOpensTheDocumentAndHearsItLoaded()
         {
             var uri = Java<Android.Net.Uri>("android/net/Uri");
             var config = Java<ViewerConfig>("com/pdftron/pdf/config/ViewerConfig");
@@ -69,7 +69,7 @@ namespace GuidelinesApp.Tests.Tools
         }
 
         [Fact]
-        public void B2_TabHostTabAndDocumentActivityHearTheJavaSide()
+        public void TabHostTabAndDocumentActivityHearTheJavaSide()
         {
             var host = Java<PdfViewCtrlTabHostFragment>(Controls + "PdfViewCtrlTabHostFragment");
             var tab = Java<PdfViewCtrlTabFragment>(Controls + "PdfViewCtrlTabFragment");
@@ -90,7 +90,7 @@ namespace GuidelinesApp.Tests.Tools
         }
 
         [Fact]
-        public void B3_ToolManagerMakesItsToolsAndHearsToolChanges()
+        public void ToolManagerMakesItsToolsAndHearsToolChanges()
         {
             var arrowMode = Java<ToolManager.ToolMode>("com/pdftron/pdf/tools/ToolManager$ToolMode");
             Answer("com/pdftron/pdf/tools/ToolManager", "isAutoSelectAnnotation", true);
@@ -116,11 +116,11 @@ namespace GuidelinesApp.Tests.Tools
             Assert.Same(arrowMode, ((ArrowCreate)tools[1]).ToolMode);
             Assert.Same(tools[1], changed.NewTool);
             Assert.Same(tools[0], changed.OldTool);
-            Assert.Equal(true, FromJava((Loupe)tools[^1], "canDrawLoupe", "()Z"));
+            Assert.Equal(true, FromJava(tools[^1], "canDrawLoupe", "()Z"));
         }
 
         [Fact]
-        public void B4_ToolbarsReportToTheirListeners()
+        public void ToolbarsReportToTheirListeners()
         {
             var manager = Java<ToolManager>("com/pdftron/pdf/tools/ToolManager");
             var mode = Java<ToolManager.ToolMode>("com/pdftron/pdf/tools/ToolManager$ToolMode");
@@ -145,7 +145,7 @@ namespace GuidelinesApp.Tests.Tools
         }
 
         [Fact]
-        public void B5_SearchResultsAreAskedForAndReported()
+        public void SearchResultsAreAskedForAndReported()
         {
             var view = new SearchResultsView(Context);
             var result = Java<TextSearchResult>("com/pdftron/pdf/TextSearchResult");
@@ -167,7 +167,7 @@ namespace GuidelinesApp.Tests.Tools
         }
 
         [Fact]
-        public void B6_BookmarksAndOutlineAreListedAndClicked()
+        public void BookmarksAndOutlineAreListedAndClicked()
         {
             var tabs = new BookmarksTabLayout(Context);
             var dialog = Java<BookmarksDialogFragment>("com/pdftron/pdf/dialog/BookmarksDialogFragment");
@@ -189,7 +189,7 @@ namespace GuidelinesApp.Tests.Tools
         }
 
         [Fact]
-        public void B7_DialogsAreMadeAndReportBack()
+        public void DialogsAreMadeAndReportBack()
         {
             var label = Java<PageLabelDialog>("com/pdftron/pdf/dialog/pagelabel/PageLabelDialog");
             Answer("com/pdftron/pdf/dialog/pagelabel/PageLabelDialog", "newInstance", label);
@@ -216,7 +216,7 @@ namespace GuidelinesApp.Tests.Tools
         }
 
         [Fact]
-        public void B8_StylesAndStampsCrossBothWays()
+        public void StylesAndStampsCrossBothWays()
         {
             var style = Java<AnnotStyle>("com/pdftron/pdf/model/AnnotStyle");
             var file = Java<IBaseFileInfo>("com/pdftron/pdf/model/BaseFileInfo");
@@ -244,7 +244,7 @@ namespace GuidelinesApp.Tests.Tools
         }
 
         [Fact]
-        public void B9_WidgetsDrawAndReportTheirColours()
+        public void WidgetsDrawAndReportTheirColours()
         {
             var style = Java<AnnotStyle>("com/pdftron/pdf/model/AnnotStyle");
             var (from, to) = (Java<PointF>("android/graphics/PointF"), Java<PointF>("android/graphics/PointF"));
@@ -278,7 +278,7 @@ namespace GuidelinesApp.Tests.Tools
         }
 
         [Fact]
-        public void B10_UtilitiesAdaptersAndBuildersReachJava()
+        public void UtilitiesAdaptersAndBuildersReachJava()
         {
             var fonts = new[] { Java<FontResource>("com/pdftron/pdf/model/FontResource"), Java<FontResource>("com/pdftron/pdf/model/FontResource") };
             var (normal, pressed) = (Java<Android.Graphics.Drawables.Drawable>("android/graphics/drawable/Drawable"), Java<Android.Graphics.Drawables.Drawable>("android/graphics/drawable/Drawable"));
@@ -305,7 +305,7 @@ namespace GuidelinesApp.Tests.Tools
         }
 
         [Fact]
-        public void B11_DiffActivityOpensAndHearsTheComparedDocument()
+        public void DiffActivityOpensAndHearsTheComparedDocument()
         {
             var diff = new ComparedActivity();
 
@@ -317,7 +317,7 @@ namespace GuidelinesApp.Tests.Tools
         }
 
         [Fact]
-        public void B12_ListenersHearTheJavaSideAndJavaListenersHearCSharp()
+        public void ListenersHearTheJavaSideAndJavaListenersHearCSharp()
         {
             var listener = new Listener();
             var (point, bitmap) = (Java<PointF>("android/graphics/PointF"), Java<Bitmap>("android/graphics/Bitmap"));
