@@ -126,7 +126,7 @@ namespace GuidelinesApp.Pages
                         DtoPageContent localEmailContent = await App.LocalDB.GetPageContentByIdAsync(731);
 
                         //Analytics
-                        Analytics.TrackEvent($"App Share Event");
+                        Analytics.TrackEvent("App Share Event");
 
                         if (localEmailContent != null)
                         {

@@ -30,7 +30,7 @@ namespace MobileApi
             {
                 var user = store.Login(request.Email, request.Password, out var token);
                 return user == null
-                    ? Results.Json(new ApiMessage("Invalid e-mail or password."), statusCode: 401)
+                    ? Results.Json(new ApiMessage("Invalid e-mail or password."), statusCode: StatusCodes.Status401Unauthorized)
                     : Results.Ok(new LoginResult(user.CustomerId, user.Email, user.FirstName, user.LastName, token));
             });
             app.MapPost("/api/account/passwordreset", (PasswordResetRequest request) =>
@@ -82,7 +82,7 @@ namespace MobileApi
         {
             var header = request.Headers.Authorization.ToString();
             var customerId = store.CustomerOf(header.StartsWith("Bearer ") ? header.Substring(7) : null);
-            return customerId == null ? Results.Json(new ApiMessage("Please log in."), statusCode: 401) : action(customerId.Value);
+            return customerId == null ? Results.Json(new ApiMessage("Please log in."), statusCode: StatusCodes.Status401Unauthorized) : action(customerId.Value);
         }
     }
 }

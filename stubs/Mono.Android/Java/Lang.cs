@@ -168,8 +168,6 @@ namespace Java.Lang
 		internal Long (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
 
-
-
 	[Register ("java/lang/Void", DoNotGenerateAcw = true)]
 	public sealed class Void : Object
 	{

@@ -170,7 +170,7 @@ namespace Xamarin.Forms.Platform.Text
         Element Find(string target)
         {
             if (alerts.Count > 0)
-                throw new InvalidOperationException($"An alert is shown: answer it first");
+                throw new InvalidOperationException("An alert is shown: answer it first");
             var all = ShownPage == null ? new List<Element>() : Flatten(ShownPage).ToList();
             return all.FirstOrDefault(e => e.AutomationId == target || e.StyleId == target)
                 ?? all.FirstOrDefault(e => string.Equals(e.ShownText?.Trim(), target.Trim(), StringComparison.OrdinalIgnoreCase))
